@@ -436,7 +436,7 @@ namespace BloodBank
 						"Activated!!"
 					};
 					DoctorMaster.modRefreshData.Invoke(args);
-					DialogResult dialogResult = MessageBox.Show("Successfully " + this.TranFlag == "I" ? "Saved" : "Updated! \n Do you want to add another data?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+					DialogResult dialogResult = MessageBox.Show("Successfully " + (this.TranFlag == "I" ? "Saved" : "Updated") + "! \n Do you want to add another data?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if (dialogResult == DialogResult.Yes)
 					{
 						this.ClearControls();

@@ -23,14 +23,14 @@ namespace BloodBank
             InitializeComponent();
             txtCCNo.Enabled = false;
 
-            // The next CCNO is proposed as max(AutoId)+1. When PatientMaster is empty, max is null
-            // and the text box is left empty.
+            // The next CCNO is proposed as max(AutoId)+1; on an empty PatientMaster max is null
+            // and the first CCNO is 1.
             string SQL = "select max(AutoId)+1 as AutoId from PatientMaster";
             DataTable DT = new DataTable();
             new clsDB().ADO().GetData(SQL, ref DT);
             if (DT != null && DT.Rows.Count > 0)
             {
-                txtCCNo.Text = DT.Rows[0]["AutoId"].ToString();
+                txtCCNo.Text = DT.Rows[0]["AutoId"] == DBNull.Value ? "1" : DT.Rows[0]["AutoId"].ToString();
             }
 
             SQL = "Select BGroupID As val, BloodGroup As txt From BGroupMaster";
@@ -205,8 +205,6 @@ namespace BloodBank
                 {
                     OleDbParameter[] para = new OleDbParameter[11];
 
-                    // Insert parses the date with Convert.ToDateTime, but update at 210 passes the
-                    // raw "dd-MM-yyyy" text.
                     para[0] = new OleDbParameter("@PDate", Convert.ToDateTime(dtpDate.Text));
                     para[1] = new OleDbParameter("@CCNO", txtCCNo.Text);
                     para[2] = new OleDbParameter("@PName", txtPatientName.Text);
@@ -232,7 +230,7 @@ namespace BloodBank
                 {
                     OleDbParameter[] para = new OleDbParameter[12];
 
-                    para[0] = new OleDbParameter("@PDate", dtpDate.Text);
+                    para[0] = new OleDbParameter("@PDate", Convert.ToDateTime(dtpDate.Text));
                     para[1] = new OleDbParameter("@CCNO", txtCCNo.Text);
                     para[2] = new OleDbParameter("@PName", txtPatientName.Text);
                     para[3] = new OleDbParameter("@Age", txtage.Text);
@@ -302,14 +300,15 @@ namespace BloodBank
         /// <summary>
         /// Replaces the whole bottle list for this patient: all links for the CCNO are deleted,
         /// then one row is inserted per issued item. Each item is "BloodGroup#BottleNo", so "A+#42"
-        /// yields BottleId "42" from the text after '#'. Bottles removed from the list keep status
-        /// 1 here.
+        /// yields BottleId "42" from the text after '#'. The bottles linked before are freed
+        /// (status 0) first, so a bottle removed from the list is offered again.
         /// </summary>
         private void AddPatientBottleMaster()
         {
             OleDbParameter[] delPara = new OleDbParameter[1];
             delPara[0] = new OleDbParameter("@PatientId", txtCCNo.Text);
-            bool Flag = new clsDB().ADO().ExecuteSqlQuery("Delete From PatientBottleMaster Where PatientId = ?", delPara);
+            bool Flag = new clsDB().ADO().ExecuteSqlQuery("update BottleMaster set status=0 where BottleNo in (select BottleId from PatientBottleMaster where PatientId = ?)", delPara)
+                && new clsDB().ADO().ExecuteSqlQuery("Delete From PatientBottleMaster Where PatientId = ?", delPara);
 
             if (Flag == false) { return; }
 
@@ -382,10 +381,9 @@ namespace BloodBank
                 Error.SetError(cmbCategory, "Please Select Category");
                 Count++;
             }
-            // The Tranfusion box reuses the category message text.
             if (cmbTranfusion.Text == "")
             {
-                Error.SetError(cmbTranfusion, "Please Select Category");
+                Error.SetError(cmbTranfusion, "Please Select Ind. Tranfusion");
                 Count++;
             }
             if (lstBottleUsed.Items.Count==0)

@@ -86,7 +86,8 @@ namespace BloodBank
         }
 
         /// <summary>
-        /// Copies the first row's values, as text, into values; throws when there is no row.
+        /// Copies the first row's values, as text, into values; throws when there is no row. Dates
+        /// are written as short dates, the format that the forms' date pickers take.
         /// </summary>
         public int SelectData(string sql, string[] values)
         {
@@ -96,7 +97,7 @@ namespace BloodBank
                 throw new InvalidOperationException("No row for: " + sql);
             int count = Math.Min(values.Length, dt.Columns.Count);
             for (int i = 0; i < count; i++)
-                values[i] = dt.Rows[0][i].ToString();
+                values[i] = dt.Rows[0][i] is DateTime ? ((DateTime)dt.Rows[0][i]).ToShortDateString() : dt.Rows[0][i].ToString();
             return count;
         }
 

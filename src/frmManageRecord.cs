@@ -38,7 +38,8 @@ namespace BloodBank
         }
 
         /// <summary>
-        /// The selected row, all columns in table order as text; null (and a message) when none.
+        /// The selected row, all columns in table order as text (dates as short dates, the format
+        /// that the forms' date pickers take); null (and a message) when none.
         /// </summary>
         private string[] SelectedRow()
         {
@@ -47,7 +48,8 @@ namespace BloodBank
                 MessageBox.Show("Please select a record.", "Select", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return null;
             }
-            return ((DataRowView)dgvRecords.CurrentRow.DataBoundItem).Row.ItemArray.Select(v => v.ToString()).ToArray();
+            return ((DataRowView)dgvRecords.CurrentRow.DataBoundItem).Row.ItemArray
+                .Select(v => v is DateTime ? ((DateTime)v).ToShortDateString() : v.ToString()).ToArray();
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
