@@ -16,6 +16,17 @@ namespace BloodBank
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Hiding a modal form ends its dialog, as on Windows; Mono would keep the hidden dialog
+        /// running (PatientsMaster hides itself to show the certificate).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal && DialogResult == DialogResult.None)
+                DialogResult = DialogResult.Cancel;
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();

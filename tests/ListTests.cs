@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,26 @@ namespace BloodBank.Tests
                 Ui.On<frmMain>(f => f.Close()));
             Assert.Equal(new[] { "Blood Donations", "Doctors", "Patients" }, titles);
             Assert.Equal(new[] { 16, 10, 12 }, columns);
+        }
+
+        [Fact]
+        public void ViewWithNoRowSelectedSaysSo()
+        {
+            Ui.ViaList("btnDoctorMaster",
+                Ui.On<frmManageRecord>(f => Ui.Click(f, "btnView")),
+                Ui.Answer(DialogResult.OK));
+            Assert.Equal("Please select a record.", Ui.Messages[0]);
+        }
+
+        [Fact]
+        public void DatabaseErrorIsShownAndTheCallReturnsFalse()
+        {
+            bool ran = true;
+            DataTable dt = new DataTable();
+            Ui.Drive(() => ran = new clsDB().ADO().GetData("select * from NoSuchTable", ref dt),
+                Ui.Answer(DialogResult.OK));
+            Assert.False(ran);
+            Assert.Contains("nosuchtable", Ui.Messages[0]);
         }
     }
 }

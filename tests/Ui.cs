@@ -22,7 +22,7 @@ namespace BloodBank.Tests
     /// <summary>
     /// Drives the program's modal windows as a person would: from Application.Idle, each step acts
     /// on the topmost window once it is the one the step waits for. MessageBox texts are kept. A
-    /// step that fails, or a drive stuck for 30 s, closes the windows and fails the test.
+    /// step that fails, an unexpected MessageBox or a drive stuck for 30 s closes the windows and fails the test.
     /// </summary>
     static class Ui
     {
@@ -44,9 +44,9 @@ namespace BloodBank.Tests
                     try { steps[next++].Act(top); }
                     catch (Exception ex) { failure = "step " + next + ": " + ex; }
                 }
-                else if (failure != null || clock.Elapsed.TotalSeconds > 30)
+                else if (failure != null || MessageText(top) != null || clock.Elapsed.TotalSeconds > 30)
                 {
-                    failure = failure ?? "stuck at step " + next + " on " + top.GetType().Name + " " + MessageText(top);
+                    failure = failure ?? "stuck or unexpected message at step " + next + " on " + top.GetType().Name + " " + MessageText(top);
                     top.DialogResult = DialogResult.Cancel;
                     top.Close();
                 }
