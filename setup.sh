@@ -8,7 +8,7 @@ apt-get update -q
 apt-get install -y -q mono-devel libmono-system-windows-forms4.0-cil libmono-system-data4.0-cil \
     xvfb xauth unixodbc odbc-postgresql postgresql
 read -r version cluster _ < <(pg_lsclusters -h | head -n 1)
-pg_ctlcluster "$version" "$cluster" start || pg_ctlcluster "$version" "$cluster" status
+pg_ctlcluster "$version" "$cluster" status > /dev/null || pg_ctlcluster "$version" "$cluster" start
 sql() { su postgres -c "psql -tAc \"$1\""; }
 [ "$(sql "select 1 from pg_roles where rolname = 'bloodbank'")" = 1 ] || sql "create role bloodbank login password 'bloodbank'"
 [ "$(sql "select 1 from pg_database where datname = 'bloodbank'")" = 1 ] || sql "create database bloodbank owner bloodbank"

@@ -31,6 +31,8 @@ namespace BloodBank.Tests
 
         static void AddPatientWithTwoBottles()
         {
+            Db.Bottle(101, "2026-11-01", 1);
+            Db.Bottle(101, "2026-11-02", 1);
             Db.Scalar("insert into PatientMaster (PDate, CCNO, PName, Age, YMD, Sex, BlGroup, DRId, Category, IndTrans, Remarks)" +
                       " values ('2026-11-25', 1, 'Asha Patel', 45, 'Year', 'Female', 1, 1, 'Plan', 'Surgery', 'Before surgery')");
             Db.Scalar("insert into PatientBottleMaster values (1, 1), (1, 2)");
@@ -81,8 +83,6 @@ namespace BloodBank.Tests
         [Fact]
         public void PatientIsShownAndUpdatedWithOneBottleRemoved()
         {
-            Db.Bottle(101, "2026-11-01", 1);
-            Db.Bottle(101, "2026-11-02", 1);
             AddPatientWithTwoBottles();
             string[] shown = null, used = null;
             Ui.ViaList("btnPatientMaster",
@@ -114,8 +114,6 @@ namespace BloodBank.Tests
         [Fact]
         public void CertificateShowsThePatientAndBottles()
         {
-            Db.Bottle(101, "2026-11-01", 1);
-            Db.Bottle(101, "2026-11-02", 1);
             AddPatientWithTwoBottles();
             string[] shown = null;
             Ui.Drive(() => new Certificate(1).ShowDialog(),
