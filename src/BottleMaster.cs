@@ -118,7 +118,7 @@ namespace BloodBank
 
         private void cmbcountry_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (cmbcountry.SelectedValue != "" && cmbcountry.SelectedValue != "-1")
+            if (Convert.ToString(cmbcountry.SelectedValue) != "" && Convert.ToString(cmbcountry.SelectedValue) != "-1")
             {
                 String sqlState = "Select StateID,StateName from StateMaster where CountryID=" + cmbcountry.SelectedValue;
                 clsDB obj1 = new clsDB();
@@ -205,7 +205,7 @@ namespace BloodBank
                     return;
                 if (objDt != null && objDt.Rows.Count > 0)
                 {
-                    answer = MessageBox.Show("Cannot Donat Blood  again Before 3 months", "Alert", MessageBoxButtons.OK);
+                    answer = MessageBox.Show("Cannot Donat Blood  again Before 3 months \n Do you want to add another data?", "Alert", MessageBoxButtons.YesNo);
                     if (answer == DialogResult.Yes)
                     {
                         clearcontrol();
@@ -346,7 +346,7 @@ namespace BloodBank
 
         private void cmbcountry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbcountry.SelectedValue != "" && cmbcountry.SelectedValue != "-1" && cmbcountry.SelectedIndex != 0)
+            if (Convert.ToString(cmbcountry.SelectedValue) != "" && Convert.ToString(cmbcountry.SelectedValue) != "-1" && cmbcountry.SelectedIndex != 0)
             {
                 String sqlState = "Select StateID,StateName from StateMaster where CountryID=" + cmbcountry.SelectedValue;
                 clsDB obj1 = new clsDB();
@@ -357,7 +357,7 @@ namespace BloodBank
 
         private void cmbstate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmbstate.SelectedValue != "" && cmbstate.SelectedValue != "-1" && cmbstate.SelectedIndex != 0)
+            if (Convert.ToString(cmbstate.SelectedValue) != "" && Convert.ToString(cmbstate.SelectedValue) != "-1" && cmbstate.SelectedIndex != 0)
             {
                 String sqlState = "Select CityID,CityName from CityMaster where StateID=" + cmbstate.SelectedValue;
                 clsDB obj1 = new clsDB();
@@ -368,7 +368,10 @@ namespace BloodBank
 
         private void txtdonor_Leave(object sender, EventArgs e)
         {
-            FillBasicDetail();
+            // In view and update the donor number is read-only and already loaded; loading it again
+            // would clear the donation's fields.
+            if (!txtdonor.ReadOnly)
+                FillBasicDetail();
         }
         private void FillBasicDetail()
         {

@@ -339,7 +339,7 @@ namespace BloodBank
 
 		private void cmbcountry_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			if (this.cmbcountry.SelectedValue != "" && this.cmbcountry.SelectedValue != "-1")
+			if (Convert.ToString(this.cmbcountry.SelectedValue) != "" && Convert.ToString(this.cmbcountry.SelectedValue) != "-1")
 			{
 				string text = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
 				clsDB cls = new clsDB();
@@ -508,7 +508,7 @@ namespace BloodBank
 		private void cmbcountry_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Index 0 is skipped so that selecting the first entry does not reload the state list.
-			if (this.cmbcountry.SelectedValue != "" && this.cmbcountry.SelectedValue != "-1" && this.cmbcountry.SelectedIndex != 0)
+			if (Convert.ToString(this.cmbcountry.SelectedValue) != "" && Convert.ToString(this.cmbcountry.SelectedValue) != "-1" && this.cmbcountry.SelectedIndex != 0)
 			{
 				string text = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
 				clsDB cls = new clsDB();
@@ -519,7 +519,7 @@ namespace BloodBank
 		private void cmbstate_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// Index 0 is skipped so that selecting the first entry does not reload the city list.
-			if (this.cmbstate.SelectedValue != "" && this.cmbstate.SelectedValue != "-1" && this.cmbstate.SelectedIndex != 0)
+			if (Convert.ToString(this.cmbstate.SelectedValue) != "" && Convert.ToString(this.cmbstate.SelectedValue) != "-1" && this.cmbstate.SelectedIndex != 0)
 			{
 				string text = "Select CityID,CityName from CityMaster where StateID=" + this.cmbstate.SelectedValue;
 				clsDB cls = new clsDB();

@@ -172,7 +172,7 @@ namespace BloodBank
         private void btnIssueBottle_Click(object sender, EventArgs e)
         {
             // ValidateBottle returns the error count, so 0 means a blood group is chosen and
-            // bottles are available.
+            // an available bottle is selected.
             if (ValidateBottle() == 0)
             {
                 // Items are compared as text. An entry that is already issued is ignored, so no
@@ -221,10 +221,10 @@ namespace BloodBank
                     // ExecuteSqlQuery with inline text.
                     string query = "insertPatient";
                     bool blnFlag = new clsDB().ADO().ExecuteSql(query, para);
-                    // The bottle links are rewritten only after the patient row saves. If it
+                    // The bottle links are rewritten only after the patient row saves. If either
                     // fails, the form stays open with no refresh.
                     if (blnFlag == false) { return; }
-                    else { AddPatientBottleMaster(); }
+                    else if (AddPatientBottleMaster() == false) { return; }
                 }
                 else
                 {
@@ -250,7 +250,7 @@ namespace BloodBank
 
                     bool blnFlag = new clsDB().ADO().ExecuteSqlQuery(query, para);
                     if (blnFlag == false) { return; }
-                    else { AddPatientBottleMaster(); }
+                    else if (AddPatientBottleMaster() == false) { return; }
                 }
 
                 // Refreshes the calling list before the print prompt, so it is updated even if
@@ -301,21 +301,22 @@ namespace BloodBank
         /// Replaces the whole bottle list for this patient: all links for the CCNO are deleted,
         /// then one row is inserted per issued item. Each item is "BloodGroup#BottleNo", so "A+#42"
         /// yields BottleId "42" from the text after '#'. The bottles linked before are freed
-        /// (status 0) first, so a bottle removed from the list is offered again.
+        /// (status 0) first, so a bottle removed from the list is offered again. False when a
+        /// statement fails.
         /// </summary>
-        private void AddPatientBottleMaster()
+        private bool AddPatientBottleMaster()
         {
             OleDbParameter[] delPara = new OleDbParameter[1];
             delPara[0] = new OleDbParameter("@PatientId", txtCCNo.Text);
             bool Flag = new clsDB().ADO().ExecuteSqlQuery("update BottleMaster set status=0 where BottleNo in (select BottleId from PatientBottleMaster where PatientId = ?)", delPara)
                 && new clsDB().ADO().ExecuteSqlQuery("Delete From PatientBottleMaster Where PatientId = ?", delPara);
 
-            if (Flag == false) { return; }
+            if (Flag == false) { return false; }
 
             string ItemCode = "";
             bool fs = false;
-            // A failed link insert is not checked, because fs is never read, but a failed status
-            // update stops the loop and leaves later bottles unlinked.
+            // A failed link insert or status update stops the loop, so no bottle is marked issued
+            // without its link.
             for (int i = 0; i < lstBottleUsed.Items.Count; i++)
             {
                 string LIID = lstBottleUsed.Items[i].ToString();
@@ -326,17 +327,21 @@ namespace BloodBank
                 insPara[0] = new OleDbParameter("@PatientId", txtCCNo.Text);
                 insPara[1] = new OleDbParameter("@BottleId", ItemCode);
                 fs = new clsDB().ADO().ExecuteSqlQuery(SQL, insPara);
+                if (fs == false)
+                {
+                    return false;
+                }
 
                 OleDbParameter[] updPara = new OleDbParameter[1];
                 updPara[0] = new OleDbParameter("@BottleNo", ItemCode);
                 Flag = new clsDB().ADO().ExecuteSqlQuery("update BottleMaster set status=1 where BottleNo=?", updPara);
                 if (Flag == false)
                 {
-                    return;
+                    return false;
                 }
 
             }
-
+            return true;
         }
 
         private int ValidateConrtol()
@@ -407,7 +412,7 @@ namespace BloodBank
                 Error.SetError(cmbBloodGroop, "Please Select Blood Group");
                 Count++;
             }
-            if (lstBottleUsedFrom.Items.Count == 0)
+            if (lstBottleUsedFrom.Items.Count == 0 || lstBottleUsedFrom.SelectedIndex < 0)
             {
                 Error.SetError(lstBottleUsedFrom, "Please Select Bottle");
                 Count++;

@@ -22,6 +22,12 @@ namespace BloodBank.Tests
             });
         }
 
+        static void LeaveDonor(Form f)
+        {
+            Ui.Get<TextBox>(f, "txtdonor").Focus();
+            Ui.Get<TextBox>(f, "txtwgt").Focus();
+        }
+
         static Step FillDonation(string weight)
         {
             return Ui.On<BottleMaster>(f =>
@@ -77,6 +83,7 @@ namespace BloodBank.Tests
                 Ui.On<frmManageRecord>(f => Ui.Click(f, "btnView")),
                 Ui.On<BottleMaster>(f =>
                 {
+                    LeaveDonor(f);
                     saveShown = Ui.Get<Button>(f, "btnSave").Visible;
                     weightReadOnly = Ui.Get<TextBox>(f, "txtwgt").ReadOnly;
                     weight = Ui.Get<TextBox>(f, "txtwgt").Text;
@@ -84,7 +91,7 @@ namespace BloodBank.Tests
                     Ui.Click(f, "btnCancel");
                 }),
                 Ui.On<frmManageRecord>(f => Ui.Click(f, "btnUpdate")),
-                Ui.On<BottleMaster>(f => { Ui.Set(f, "txtwgt", "61"); Ui.Click(f, "btnSave"); }),
+                Ui.On<BottleMaster>(f => { LeaveDonor(f); Ui.Set(f, "txtwgt", "61"); Ui.Click(f, "btnSave"); }),
                 Ui.Answer(DialogResult.OK),
                 Ui.On<frmManageRecord>(f => { }));
             Assert.False(saveShown);
@@ -92,7 +99,7 @@ namespace BloodBank.Tests
             Assert.Equal("55", weight);
             Assert.Equal("20-11-2026", date);
             Assert.Equal("Successfully Updated!", Ui.Messages[0]);
-            Assert.Equal("61|2026-11-20", Db.Scalar("select weight || '|' || DDate::date from BottleMaster"));
+            Assert.Equal("61|13.5|2026-11-20", Db.Scalar("select weight || '|' || HB || '|' || DDate::date from BottleMaster"));
         }
 
         [Fact]
@@ -122,8 +129,8 @@ namespace BloodBank.Tests
         {
             Db.Donor(101, 3);
             Db.Bottle(101, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"), 0);
-            AddDonation("101", "55", DialogResult.OK);
-            Assert.Equal("Cannot Donat Blood  again Before 3 months", Ui.Messages[0]);
+            AddDonation("101", "55", DialogResult.No);
+            Assert.StartsWith("Cannot Donat Blood  again Before 3 months", Ui.Messages[0]);
             Assert.Equal(1L, Convert.ToInt64(Db.Scalar("select count(*) from BottleMaster")));
 
             Db.Scalar("update BottleMaster set DDate = ?::timestamp", DateTime.Today.AddMonths(-4).ToString("yyyy-MM-dd"));

@@ -44,7 +44,7 @@ namespace BloodBank.Tests
             Db.Bottle(101, "2026-11-01", 0);
             Db.Bottle(101, "2026-11-02", 0);
             string ccno = null, certificateName = null;
-            string[] offered = null;
+            string[] offered = null, issuedUnselected = null;
             Ui.ViaList("btnPatientMaster",
                 Ui.On<frmManageRecord>(f => Ui.Click(f, "btnAdd")),
                 Ui.On<PatientsMaster>(f =>
@@ -52,6 +52,8 @@ namespace BloodBank.Tests
                     ccno = Ui.Get<TextBox>(f, "txtCCNo").Text;
                     Ui.Get<ComboBox>(f, "cmbBloodGroop").SelectedValue = "1";
                     offered = Items(f, "lstBottleUsedFrom");
+                    Ui.Get<Button>(f, "btnIssueBottle").PerformClick();
+                    issuedUnselected = Items(f, "lstBottleUsed");
                 }),
                 Issue(),
                 Issue(),
@@ -72,6 +74,7 @@ namespace BloodBank.Tests
                 Ui.On<frmManageRecord>(f => Assert.Equal(1, Ui.Get<DataGridView>(f, "dgvRecords").RowCount)));
             Assert.Equal("1", ccno);
             Assert.Equal(new[] { "A+#1", "A+#2" }, offered);
+            Assert.Empty(issuedUnselected);
             Assert.Equal("Successfully Saved! \n Do you want to print?", Ui.Messages[0]);
             Assert.Equal("Asha Patel", certificateName);
             Assert.Equal("1|Asha Patel|45|Female|1|1|" + DateTime.Today.ToString("yyyy-MM-dd"),
