@@ -14,12 +14,7 @@ namespace BloodBank.Tests
         /// <summary>Types the donor number and leaves the box, as a person does.</summary>
         static Step EnterDonor(string dno)
         {
-            return Ui.On<BottleMaster>(f =>
-            {
-                Ui.Get<TextBox>(f, "txtdonor").Focus();
-                Ui.Set(f, "txtdonor", dno);
-                Ui.Get<TextBox>(f, "txtwgt").Focus();
-            });
+            return Ui.On<BottleMaster>(f => { Ui.Set(f, "txtdonor", dno); LeaveDonor(f); });
         }
 
         static void LeaveDonor(Form f)
