@@ -59,8 +59,6 @@ namespace BloodBank
 
 		private static string dbAction;
 
-		private static object e;
-
 		/// <summary>
 		/// The country list is filled when the form is built, so the static entry points can set
 		/// cmbcountry.SelectedValue straight after construction.
@@ -68,9 +66,8 @@ namespace BloodBank
 		public DoctorMaster()
 		{
 			this.InitializeComponent();
-			string text = "Select  ID,CountryName from CountryMaster";
-			clsDB cls = new clsDB();
-			cls.ADO().fillComboBoxWith(text, this.cmbcountry, "CountryName", "ID");
+			string sqlCountry = "Select  ID,CountryName from CountryMaster";
+			new clsDB().ADO().fillComboBoxWith(sqlCountry, this.cmbcountry, "CountryName", "ID");
 		}
 
 		protected override void Dispose(bool disposing)
@@ -275,8 +272,8 @@ namespace BloodBank
 			// choose between insert and update.
 			DoctorMaster.dbAction = "add";
 			DoctorMaster.modRefreshData = msg;
-			DoctorMaster showDialog = new DoctorMaster();
-			showDialog.ShowDialog();
+			DoctorMaster doctorMaster = new DoctorMaster();
+			doctorMaster.ShowDialog();
 		}
 
 		public static void showAs_View(frmManageRecord.MsgHandler msg, string[] obj)
@@ -286,7 +283,7 @@ namespace BloodBank
 			DoctorMaster.modRefreshData = msg;
 			DoctorMaster doctorMaster = new DoctorMaster();
 			// AutoId is the key of the record; updateData binds it as the Where parameter.
-			doctorMaster.AutoId = obj[0].ToString();
+			doctorMaster.AutoId = obj[0];
 			doctorMaster.txtDoctorName.Text = obj[1].Trim();
 			doctorMaster.txtHospitalName.Text = obj[2].Trim();
 			doctorMaster.txtAddress.Text = obj[3].Trim();
@@ -320,7 +317,7 @@ namespace BloodBank
 			DoctorMaster.dbAction = "update";
 			DoctorMaster.modRefreshData = msg;
 			DoctorMaster doctorMaster = new DoctorMaster();
-			doctorMaster.AutoId = obj[0].ToString();
+			doctorMaster.AutoId = obj[0];
 			doctorMaster.txtDoctorName.Text = obj[1].Trim();
 			doctorMaster.txtHospitalName.Text = obj[2].Trim();
 			doctorMaster.txtAddress.Text = obj[3].Trim();
@@ -341,17 +338,15 @@ namespace BloodBank
 		{
 			if (Convert.ToString(this.cmbcountry.SelectedValue) != "" && Convert.ToString(this.cmbcountry.SelectedValue) != "-1")
 			{
-				string text = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
-				clsDB cls = new clsDB();
-				cls.ADO().fillComboBoxWith(text, this.cmbstate, "StateName", "StateID");
+				string sqlState = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
+				new clsDB().ADO().fillComboBoxWith(sqlState, this.cmbstate, "StateName", "StateID");
 			}
 		}
 
 		private void cmbstate_SelectionChangeCommitted(object sender, EventArgs e)
 		{
-			string text = "Select CityID,CityName from CityMaster where StateID=" + this.cmbstate.SelectedValue;
-			clsDB cls = new clsDB();
-			cls.ADO().fillComboBoxWith(text, this.cmbcity, "CityName", "CityID");
+			string sqlCity = "Select CityID,CityName from CityMaster where StateID=" + this.cmbstate.SelectedValue;
+			new clsDB().ADO().fillComboBoxWith(sqlCity, this.cmbcity, "CityName", "CityID");
 		}
 
 		/// <summary>
@@ -374,7 +369,7 @@ namespace BloodBank
 			if (this.ValidateConrtol() == 0)
 			{
 				this.TranFlag = "U";
-				OleDbParameter[] p = new OleDbParameter[]
+				OleDbParameter[] para = new OleDbParameter[]
 				{
 					new OleDbParameter("@DoctorName", this.txtDoctorName.Text),
 					new OleDbParameter("@HospitalName", this.txtHospitalName.Text),
@@ -391,18 +386,13 @@ namespace BloodBank
 				// above must follow the column order in this text, with AutoId last for the Where
 				// clause.
 				string cmdText = "Update DoctorMaster Set DoctorName = ?,HospitalName = ?,Address = ?,City = ?,State = ?,Country = ?,ContactNo = ?,Mobile = ?,\tEmail = ? Where AutoId = ?";
-				clsDB cls = new clsDB();
-				bool flag = cls.ADO().ExecuteSqlQuery(cmdText, p);
+				bool flag = new clsDB().ADO().ExecuteSqlQuery(cmdText, para);
 				if (flag)
 				{
-					object[] args = new string[]
-					{
-						"Activated!!"
-					};
 					// The caller's handler is invoked before the message box so its list is
 					// refreshed while the dialog is still open.
-					DoctorMaster.modRefreshData.Invoke(args);
-					DialogResult dialogResult = MessageBox.Show("Successfully Updated!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Question);
+					DoctorMaster.modRefreshData("Activated!!");
+					MessageBox.Show("Successfully Updated!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Question);
 					base.Close();
 					isClosing = true;
 				}
@@ -415,7 +405,7 @@ namespace BloodBank
 			{
 				// The parameter order here must match what the InsertDoctor command expects, since
 				// OleDb passes them by position.
-				OleDbParameter[] p = new OleDbParameter[]
+				OleDbParameter[] para = new OleDbParameter[]
 				{
 					new OleDbParameter("@DoctorName", this.txtDoctorName.Text),
 					new OleDbParameter("@HospitalName", this.txtHospitalName.Text),
@@ -427,15 +417,10 @@ namespace BloodBank
 					new OleDbParameter("@Mobile", this.txtMobile.Text),
 					new OleDbParameter("@Email", this.txtEmail.Text)
 				};
-				clsDB cls = new clsDB();
-				bool flag = cls.ADO().ExecuteSql("InsertDoctor", p);
+				bool flag = new clsDB().ADO().ExecuteSql("InsertDoctor", para);
 				if (flag)
 				{
-					object[] args = new string[]
-					{
-						"Activated!!"
-					};
-					DoctorMaster.modRefreshData.Invoke(args);
+					DoctorMaster.modRefreshData("Activated!!");
 					DialogResult dialogResult = MessageBox.Show("Successfully " + (this.TranFlag == "I" ? "Saved" : "Updated") + "! \n Do you want to add another data?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					if (dialogResult == DialogResult.Yes)
 					{
@@ -510,9 +495,8 @@ namespace BloodBank
 			// Index 0 is skipped so that selecting the first entry does not reload the state list.
 			if (Convert.ToString(this.cmbcountry.SelectedValue) != "" && Convert.ToString(this.cmbcountry.SelectedValue) != "-1" && this.cmbcountry.SelectedIndex != 0)
 			{
-				string text = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
-				clsDB cls = new clsDB();
-				cls.ADO().fillComboBoxWith(text, this.cmbstate, "StateName", "StateID");
+				string sqlState = "Select StateID,StateName from StateMaster where CountryID=" + this.cmbcountry.SelectedValue;
+				new clsDB().ADO().fillComboBoxWith(sqlState, this.cmbstate, "StateName", "StateID");
 			}
 		}
 
@@ -521,9 +505,8 @@ namespace BloodBank
 			// Index 0 is skipped so that selecting the first entry does not reload the city list.
 			if (Convert.ToString(this.cmbstate.SelectedValue) != "" && Convert.ToString(this.cmbstate.SelectedValue) != "-1" && this.cmbstate.SelectedIndex != 0)
 			{
-				string text = "Select CityID,CityName from CityMaster where StateID=" + this.cmbstate.SelectedValue;
-				clsDB cls = new clsDB();
-				cls.ADO().fillComboBoxWith(text, this.cmbcity, "CityName", "CityID");
+				string sqlCity = "Select CityID,CityName from CityMaster where StateID=" + this.cmbstate.SelectedValue;
+				new clsDB().ADO().fillComboBoxWith(sqlCity, this.cmbcity, "CityName", "CityID");
 			}
 		}
 
