@@ -129,10 +129,10 @@ namespace BloodBank
 
         private void cmbstate_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            String sqlState = "Select CityID,CityName from CityMaster where StateID=" + cmbstate.SelectedValue;
+            String sqlCity = "Select CityID,CityName from CityMaster where StateID=" + cmbstate.SelectedValue;
             clsDB obj1 = new clsDB();
 
-            obj1.ADO().fillComboBoxWith(sqlState, cmbcity, "CityName", "CityID");
+            obj1.ADO().fillComboBoxWith(sqlCity, cmbcity, "CityName", "CityID");
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -184,7 +184,7 @@ namespace BloodBank
                     if (returnValue12 == false)
                         return;
                     modRefreshData("Activated!!");
-                    DialogResult ret = MessageBox.Show("Successfully Updated!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    MessageBox.Show("Successfully Updated!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Question);
                     
                          this.Close();
                             
@@ -359,10 +359,10 @@ namespace BloodBank
         {
             if (Convert.ToString(cmbstate.SelectedValue) != "" && Convert.ToString(cmbstate.SelectedValue) != "-1" && cmbstate.SelectedIndex != 0)
             {
-                String sqlState = "Select CityID,CityName from CityMaster where StateID=" + cmbstate.SelectedValue;
+                String sqlCity = "Select CityID,CityName from CityMaster where StateID=" + cmbstate.SelectedValue;
                 clsDB obj1 = new clsDB();
 
-                obj1.ADO().fillComboBoxWith(sqlState, cmbcity, "CityName", "CityID");
+                obj1.ADO().fillComboBoxWith(sqlCity, cmbcity, "CityName", "CityID");
             }
         }
 
@@ -386,7 +386,7 @@ namespace BloodBank
             String[] strArrayResult = new String[26];
             try
             {
-                int returnResult = new clsDB().ADO().SelectData(" select * from DonorMaster Where DNO=" + txtdonor.Text, strArrayResult);
+                new clsDB().ADO().SelectData(" select * from DonorMaster Where DNO=" + txtdonor.Text, strArrayResult);
 
                 showdetails(strArrayResult);
             }

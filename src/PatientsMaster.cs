@@ -179,7 +179,7 @@ namespace BloodBank
                 // bottle is linked twice.
                 for (int i = 0; i < lstBottleUsed.Items.Count; i++)
                 {
-                    if (lstBottleUsed.Items[i].ToString() == lstBottleUsedFrom.Text.ToString())
+                    if (lstBottleUsed.Items[i].ToString() == lstBottleUsedFrom.Text)
                     {
                         return;
                     }
@@ -217,7 +217,7 @@ namespace BloodBank
                     para[9] = new OleDbParameter("@IndTrans", cmbTranfusion.Text);
                     para[10] = new OleDbParameter("@Remarks", txtRemarks.Text);
 
-                    // This is a stored query name passed to ExecuteSql. Update at 226 uses
+                    // This is a stored query name passed to ExecuteSql. The update below uses
                     // ExecuteSqlQuery with inline text.
                     string query = "insertPatient";
                     bool blnFlag = new clsDB().ADO().ExecuteSql(query, para);
@@ -289,7 +289,6 @@ namespace BloodBank
             cmbsex.SelectedValue = -1;
             cmbBloodGroop.SelectedValue = -1;
             cmbDoctorName.SelectedValue = -1;
-            cmbCategory.SelectedValue = -1;
             cmbCategory.SelectedValue = -1;
             cmbTranfusion.SelectedValue = -1;
             lstBottleUsed.Items.Clear();
