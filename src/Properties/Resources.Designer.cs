@@ -50,8 +50,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("action-edit-small", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("action-edit-small", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -59,8 +59,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("add", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("add", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -68,8 +68,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("blog_post_delete", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("blog_post_delete", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -77,8 +77,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("blog_post_edit", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("blog_post_edit", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -86,8 +86,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("calendar_date", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("calendar_date", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -95,8 +95,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("cancel", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("cancel", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -104,8 +104,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("clock", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("clock", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -113,8 +113,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("computers", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("computers", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -122,8 +122,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("medical", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("medical", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -131,8 +131,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("remove", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("remove", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -140,8 +140,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("search", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("search", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 
@@ -149,8 +149,8 @@ namespace BloodBank.Properties
 		{
 			get
 			{
-				object @object = BloodBank.Properties.Resources.ResourceManager.GetObject("users", BloodBank.Properties.Resources.resourceCulture);
-				return (Bitmap)@object;
+				object obj = BloodBank.Properties.Resources.ResourceManager.GetObject("users", BloodBank.Properties.Resources.resourceCulture);
+				return (Bitmap)obj;
 			}
 		}
 	}
